@@ -128,17 +128,18 @@ namespace guispclust.Tests
         [Fact]
         public void ChoiceCriterion_HidesAndResetsTheRunFields()
         {
+            string[] fields = { "lbl_nbRuns", "tb_nbRuns", "lbl_neStop1", "lbl_neStop2", "tb_neStop" };
             Set("tb_nbRuns=7;tb_neStop=3;cb_choice_criterion=Fast");
-            Assert.Equal("00000", Shown("lbl_nbRuns", "tb_nbRuns", "lbl_neStop1", "lbl_neStop2", "tb_neStop"));
+            Assert.Equal("00000", Shown(fields));
             Assert.Equal("500 50", Get<TextBox>("tb_nbRuns").Text + " " + Get<TextBox>("tb_neStop").Text);
             // Coming back to GMM from another technique keeps the criterion's rule.
             Set("cb_clustTechs=CHAINS;cb_clustTechs=GMM");
             Assert.Equal("00", Shown("tb_nbRuns", "tb_neStop"));
             Set("tb_nbRuns=7;tb_neStop=3;cb_choice_criterion=MostFreq");
-            Assert.Equal("11000", Shown("lbl_nbRuns", "tb_nbRuns", "lbl_neStop1", "lbl_neStop2", "tb_neStop"));
+            Assert.Equal("11000", Shown(fields));
             Assert.Equal("7 50", Get<TextBox>("tb_nbRuns").Text + " " + Get<TextBox>("tb_neStop").Text);
             Set("cb_choice_criterion=BestAIC");
-            Assert.Equal("11111", Shown("lbl_nbRuns", "tb_nbRuns", "lbl_neStop1", "lbl_neStop2", "tb_neStop"));
+            Assert.Equal("11111", Shown(fields));
         }
 
         [Fact]
