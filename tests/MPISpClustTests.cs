@@ -86,6 +86,18 @@ namespace guispclust.Tests
             Get<Button>(button).PerformClick();
         }
 
+        /// <summary>Clicks Cluster! and pumps messages until the run has completed.</summary>
+        void Run()
+        {
+            Click("btn_cluster");
+            DateTime end = DateTime.Now.AddMinutes(1);
+            while (!Get<Button>("btn_cluster").Enabled && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
         [Fact]
         public void Start_ShowsTheDefaultsThatLoadSets()
         {
@@ -101,7 +113,7 @@ namespace guispclust.Tests
         [Fact]
         public void BrowseButtons_PutTheChosenFilesInTheirBoxes()
         {
-            string input = Path.GetTempFileName() + ".fasta", output = Path.GetTempFileName() + ".txt";
+            string input = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fasta"), output = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             File.WriteAllText(input, ">a\nACGT\n");
             fileToChoose = input;
             Click("btn_Browse_In");
@@ -209,17 +221,6 @@ namespace guispclust.Tests
             Assert.Equal(new[] { "No sequence in the input file: " + input + "\n" }, messages);
             Assert.Equal("", Get<TextBox>("tb_clusters").Text);
             Assert.False(File.Exists(output));
-        }
-
-        void Run()
-        {
-            Click("btn_cluster");
-            DateTime end = DateTime.Now.AddMinutes(1);
-            while (!Get<Button>("btn_cluster").Enabled && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
 
         [Fact]
