@@ -4,13 +4,14 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Globalization;
 
 namespace guispclust
 {
     public partial class MPISpClust : Form
     {
         /// <summary>
-        /// Set on the worker thread and read on the UI thread once the run completes.
+        /// Set on the worker thread, or from its error, and read on the UI thread once the run completes.
         /// </summary>
         public string outmsg;
         /// <summary>
@@ -114,7 +115,7 @@ namespace guispclust
                     MessageBox.Show("The choice of scoring matrix 'none' is only available for the Alignment mode 'none'. Please select a different choice.");
                     return;
                 }
-                // Hidden run fields are still parsed. The choice-criterion handler refills them
+                // Hidden run fields are still parsed. The handlers that hide them refill them
                 // with 500 and 50 so that hidden values stay valid.
                 if (!int.TryParse(tb_nbRuns.Text,out nbRuns))
                 {
@@ -141,7 +142,7 @@ namespace guispclust
                 threshold = 1.0f;
                 // Validation and the argument string use this value even when the box is hidden.
                 // TryParse overwrites the preset value either way.
-                if (!float.TryParse(tb_threshold.Text, out threshold))
+                if (!float.TryParse(tb_threshold.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out threshold))
                 {
                     MessageBox.Show("The threshold must be a positive float!");
                     return;
@@ -152,7 +153,7 @@ namespace guispclust
                     MessageBox.Show("The threshold must be a positive float!");
                     return;
                 }
-                if (!float.TryParse(tb_techParam.Text, out techParam))
+                if (!float.TryParse(tb_techParam.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out techParam))
                 {
                     MessageBox.Show("The thech parameter must be a positive integer or float!");
                     return;
@@ -172,7 +173,7 @@ namespace guispclust
                 string arguments = "-n "+Environment.ProcessorCount.ToString()+" spclust -in \"" + tb_srcFile.Text + "\" -out \"" + tb_destFile.Text +
                     "\" " + "-cTech "+ clustTech + " -alignMode " + alignMode + " -mdist "+sm + " -ccCriterion " + choiceCrit +
                     " -nbcCriterion " + nbClustCrit+ " -nbRuns "+nbRuns.ToString()+ " -neStop "+ neStop.ToString()+ " -matType "+
-                    matType + " -tt " + thTech + " -th " + threshold.ToString() + " -tp " + techParam.ToString();
+                    matType + " -tt " + thTech + " -th " + threshold.ToString(CultureInfo.InvariantCulture) + " -tp " + techParam.ToString(CultureInfo.InvariantCulture);
                 if (chkb_opa.Checked) arguments = arguments + " -outputAlig true";
                 progressBar1.Visible = true;
                 progressBar1.Style = ProgressBarStyle.Marquee;
@@ -211,6 +212,8 @@ namespace guispclust
             btn_cluster.Enabled = true;
             progressBar1.Visible = false;
             string filetext;
+            // A run that failed to start, such as without mpiexec, shows its error instead.
+            if (e.Error != null) outmsg = e.Error.Message;
             // Output of 4 characters or fewer, such as a bare line break, is not shown.
             if (outmsg.Length > 4)
             {
@@ -336,7 +339,9 @@ namespace guispclust
                 lbl_neStop1.Visible = false;
                 lbl_neStop2.Visible = false;
                 tb_nbRuns.Visible = false;
+                tb_nbRuns.Text = "500";
                 tb_neStop.Visible = false;
+                tb_neStop.Text = "50";
                 lbl_thresholdin_tech.Visible = false;
                 cb_thresholdingTech.Visible = false;
                 lbl_threshold.Visible = false;
@@ -360,7 +365,9 @@ namespace guispclust
                 lbl_neStop1.Visible = false;
                 lbl_neStop2.Visible = false;
                 tb_nbRuns.Visible = false;
+                tb_nbRuns.Text = "500";
                 tb_neStop.Visible = false;
+                tb_neStop.Text = "50";
                 string at = cb_mat_type.SelectedItem.ToString();
                 if (at == "MOT4" || at == "WMOT4" || at == "MOT13" || at == "WMOT13")
                 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,6 +21,7 @@ namespace guispclust.Tests
         readonly MPISpClust form;
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         readonly List<string> messages = new List<string>();
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
         string fileToChoose;
 
         public MPISpClustTests()
@@ -38,6 +40,7 @@ namespace guispclust.Tests
         {
             timer.Dispose();
             form.Dispose();
+            CultureInfo.CurrentCulture = culture;
         }
 
         void AnswerDialogs(object sender, EventArgs e)
@@ -199,7 +202,7 @@ namespace guispclust.Tests
         public void Cluster_RunsTheProgramThroughMpiexecAndShowsTheClustering()
         {
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs"));
-            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            string path = Environment.GetEnvironmentVariable("PATH");
             string folder = Path.Combine(Path.GetTempPath(), "spclust run " + Guid.NewGuid());
             Directory.CreateDirectory(folder);
             string input = Path.Combine(folder, "in.fasta"), output = Path.Combine(folder, "out.txt");
@@ -208,6 +211,15 @@ namespace guispclust.Tests
             Get<TextBox>("tb_destFile").Text = output;
             Set("chkb_opa=true");
 
+            // Without mpiexec the run fails to start, and its error is shown.
+            Environment.SetEnvironmentVariable("PATH", folder);
+            Run();
+            Assert.Contains("mpiexec", Assert.Single(messages));
+
+            // The numbers are read and sent with a dot whatever the user's culture.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
+            messages.Clear();
             Run();
             Assert.Equal(new[] {
                 "4 sequences in 2 clusters (cTech GMM, alignMode none, mdist None, ccCriterion BestBIC, nbcCriterion BIC, nbRuns 500, neStop 50, matType RWNL, tt pClosest, th 1, tp -1, outputAlig true)\n",
