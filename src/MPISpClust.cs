@@ -24,7 +24,7 @@ namespace guispclust
             backgroundWorker1.RunWorkerCompleted += BackgroundWorker1_RunWorkerCompleted;
         }
 
-        private void btn_Browse_Click(object sender, EventArgs e)
+        private void btn_Browse_In_Click(object sender, EventArgs e)
         {
             if(openFileDialogInput.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -32,7 +32,7 @@ namespace guispclust
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_Browse_Out_Click(object sender, EventArgs e)
         {
             if(openFileDialogOutput.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
