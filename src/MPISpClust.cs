@@ -211,7 +211,6 @@ namespace guispclust
         {
             btn_cluster.Enabled = true;
             progressBar1.Visible = false;
-            string filetext;
             // A run that failed to start, such as without mpiexec, shows its error instead.
             if (e.Error != null) outmsg = e.Error.Message;
             // Output of 4 characters or fewer, such as a bare line break, is not shown.
@@ -224,8 +223,7 @@ namespace guispclust
             if (System.IO.File.Exists(tb_destFile.Text))
             {
                 MessageBox.Show("Clustering saved in: " + tb_destFile.Text);
-                filetext = System.IO.File.ReadAllText(tb_destFile.Text);
-                tb_clusters.Text = filetext;
+                tb_clusters.Text = System.IO.File.ReadAllText(tb_destFile.Text);
             }
             else tb_clusters.Text = "";
             return;
