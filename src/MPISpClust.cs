@@ -78,7 +78,7 @@ namespace guispclust
             p.StartInfo.UseShellExecute = false;
             // Process object reads the output
             p.StartInfo.RedirectStandardOutput = true;
-            // Hide the new terminal windoq
+            // Hide the new terminal window
             p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             p.StartInfo.CreateNoWindow = true;
             // Start the process
